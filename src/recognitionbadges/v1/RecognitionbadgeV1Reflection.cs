@@ -8,10 +8,10 @@ using scg = global::System.Collections.Generic;
 using wkt = global::Google.Protobuf.WellKnownTypes;
 namespace App.Grpc.Protobuf.sanedrewardandrecognition.recognitionbadges.v1 {
 
-  /// <summary>Holder for reflection information generated from Api/sanedrewardandrecognition/recognitionbadges/v1/recognitionbadge-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedrewardandrecognition/recognitionbadges/v1/recognitionbadge-v1.proto</summary>
   public static partial class RecognitionbadgeV1Reflection {
     #region Descriptor
-    /// <summary>File descriptor for Api/sanedrewardandrecognition/recognitionbadges/v1/recognitionbadge-v1.proto</summary>
+    /// <summary>File descriptor for api/sanedrewardandrecognition/recognitionbadges/v1/recognitionbadge-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never null once read, because the static constructor completes before this getter can run.
       get { return descriptor; }

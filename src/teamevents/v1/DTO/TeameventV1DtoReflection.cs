@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.sanedrewardandrecognition.teamevents.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Api/LordezoRewardAndRecognition/TeamEvents/V1/teamevent-v1-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedrewardandrecognition/teamevents/v1/teamevent-v1-dto.proto</summary>
   public static class TeameventV1DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/LordezoRewardAndRecognition/TeamEvents/V1/teamevent-v1-dto.proto</summary>
+    /// <summary>File descriptor for api/sanedrewardandrecognition/teamevents/v1/teamevent-v1-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never null after the static constructor finishes, because the constructor is what assigns
       // the field it returns.
