@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-using wkt = global::Google.Protobuf.WellKnownTypes;
 namespace App.Grpc.Protobuf.sanedrewardandrecognition.recognitionbadges.v1 {
 
   /// <summary>Holder for reflection information generated from api/sanedrewardandrecognition/recognitionbadges/v1/recognitionbadge-v1.proto</summary>
